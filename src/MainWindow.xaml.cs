@@ -40,11 +40,11 @@ namespace SelectColumnByHeaderClick
                 // Cancelling keeps the current row order, so the header click selects instead of
                 // sorting.
                 e.Cancel = true;
-                this.SortColumn(e.Column);
+                this.SelectColumn(e.Column);
             }
         }
 
-        private void SortColumn(Telerik.Windows.Controls.GridViewColumn gridViewColumn)
+        private void SelectColumn(Telerik.Windows.Controls.GridViewColumn gridViewColumn)
         {
             // Clearing first makes the column selection replace any earlier cells rather than add
             // to them.
